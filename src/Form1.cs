@@ -974,8 +974,8 @@ namespace ALSARIO
                 {
                     status += "海面高度" + position.SeaLevelAltitude + "\n";
                 }
-                lblGPS.Text = status;
                 }
+                lblGPS.Text = status;
             }
         }
         private void Form1_Closed(object sender, EventArgs e)
