@@ -24,9 +24,8 @@ namespace Handset
         {
             List<CellTower> towers = new List<CellTower>();
             if (!HandsetFile.PhoneOn) { return towers.ToArray(); }
-            foreach (string line in HandsetFile.Lines("cell"))
+            foreach (string[] v in HandsetFile.Values("cell", 6))
             {
-                string[] v = line.Split(new char[] { ' ', '\t' }, StringSplitOptions.RemoveEmptyEntries);
                 CellTower t = new CellTower();
                 t.MobileCountryCode = int.Parse(v[0]);
                 t.MobileNetworkCode = int.Parse(v[1]);
@@ -44,8 +43,8 @@ namespace Handset
         {
             get
             {
-                string[] net = HandsetFile.Lines("net");
-                return net.Length > 0 ? net[0] : "3G";
+                List<string[]> net = HandsetFile.Values("net", 1);
+                return net.Count > 0 ? net[0][0] : "3G";
             }
         }
     }
@@ -75,9 +74,9 @@ namespace Handset
         /// <summary>The current fix, or null while closed or with no gps line.</summary>
         public static GpsFix GetPosition()
         {
-            string[] gps = HandsetFile.Lines("gps");
-            if (!opened || gps.Length == 0) { return null; }
-            string[] v = gps[0].Split(new char[] { ' ', '\t' }, StringSplitOptions.RemoveEmptyEntries);
+            List<string[]> gps = HandsetFile.Values("gps", 6);
+            if (!opened || gps.Count == 0) { return null; }
+            string[] v = gps[0];
             CultureInfo ci = CultureInfo.InvariantCulture;
             GpsFix f = new GpsFix();
             f.Latitude = double.Parse(v[0], ci);
@@ -96,9 +95,9 @@ namespace Handset
     {
         public static int[] Read()
         {
-            string[] accel = HandsetFile.Lines("accel");
-            if (accel.Length == 0) { return new int[3]; }
-            string[] v = accel[0].Split(new char[] { ' ', '\t' }, StringSplitOptions.RemoveEmptyEntries);
+            List<string[]> accel = HandsetFile.Values("accel", 3);
+            if (accel.Count == 0) { return new int[3]; }
+            string[] v = accel[0];
             return new int[] { int.Parse(v[0]), int.Parse(v[1]), int.Parse(v[2]) };
         }
     }

@@ -18,22 +18,30 @@ namespace Handset
             return File.Exists(path) ? File.ReadAllText(path) : "";
         }
 
-        /// <summary>The text after the key on every line that starts with it.</summary>
-        public static string[] Lines(string key)
+        /// <summary>
+        /// The values after the key on every line that starts with it, split into at most
+        /// count fields; the last field takes the rest of the line.
+        /// </summary>
+        public static List<string[]> Values(string key, int count)
         {
-            return Lines(Read(), key);
+            return Values(Read(), key, count);
         }
 
-        static string[] Lines(string text, string key)
+        static List<string[]> Values(string text, string key, int count)
         {
-            List<string> found = new List<string>();
+            List<string[]> found = new List<string[]>();
             foreach (string raw in text.Split('\n'))
             {
                 string line = raw.Split('#')[0].Trim();
-                string[] parts = line.Split(new char[] { ' ', '\t' }, 2, StringSplitOptions.RemoveEmptyEntries);
-                if (parts.Length > 0 && parts[0] == key) { found.Add(parts.Length > 1 ? parts[1].Trim() : ""); }
+                string[] parts = line.Split(new char[] { ' ', '\t' }, count + 1, StringSplitOptions.RemoveEmptyEntries);
+                if (parts.Length > 1 && parts[0] == key)
+                {
+                    string[] v = new string[parts.Length - 1];
+                    Array.Copy(parts, 1, v, 0, v.Length);
+                    found.Add(v);
+                }
             }
-            return found.ToArray();
+            return found;
         }
 
         // Radio power starts from the file and is kept in memory until the file changes.
@@ -42,10 +50,10 @@ namespace Handset
             string text = Read();
             if (text == powerSource) { return; }
             powerSource = text;
-            string[] phone = Lines(text, "phone");
-            string[] wifi = Lines(text, "wifi");
-            phoneOn = phone.Length > 0 && phone[0] == "on";
-            wifiOn = wifi.Length > 0 && wifi[0] == "on";
+            List<string[]> phone = Values(text, "phone", 1);
+            List<string[]> wifi = Values(text, "wifi", 1);
+            phoneOn = phone.Count > 0 && phone[0][0] == "on";
+            wifiOn = wifi.Count > 0 && wifi[0][0] == "on";
         }
 
         public static bool PhoneOn

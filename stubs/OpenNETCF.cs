@@ -54,9 +54,8 @@ namespace OpenNETCF.Net.NetworkInformation
         {
             List<AccessPoint> aps = new List<AccessPoint>();
             if (!HandsetFile.WifiOn) { return aps.ToArray(); }
-            foreach (string line in HandsetFile.Lines("ap"))
+            foreach (string[] v in HandsetFile.Values("ap", 4))
             {
-                string[] v = line.Split(new char[] { ' ', '\t' }, 4, StringSplitOptions.RemoveEmptyEntries);
                 AccessPoint ap = new AccessPoint();
                 ap.PhysicalAddress = new byte[6];
                 string[] mac = v[0].Split('-', ':');

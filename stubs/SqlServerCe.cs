@@ -3,6 +3,7 @@
 // and Encrypt are ignored.
 using System;
 using System.Data;
+using System.Data.Common;
 using Mono.Data.Sqlite;
 
 namespace System.Data.SqlServerCe
@@ -13,15 +14,9 @@ namespace System.Data.SqlServerCe
 
         public SqlCeConnection(string connectionString)
         {
-            string source = "";
-            foreach (string part in connectionString.Split(';'))
-            {
-                string[] kv = part.Split(new char[] { '=' }, 2);
-                if (kv.Length == 2 && kv[0].Trim().Equals("Data Source", StringComparison.OrdinalIgnoreCase))
-                {
-                    source = kv[1].Trim().Trim('\'', '"').Replace('\\', '/');
-                }
-            }
+            DbConnectionStringBuilder options = new DbConnectionStringBuilder();
+            options.ConnectionString = connectionString;
+            string source = ((string)options["Data Source"]).Replace('\\', '/');
             conn = new SqliteConnection("Data Source=" + source + ";Version=3");
         }
 
