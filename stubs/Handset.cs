@@ -1,5 +1,5 @@
 // Stand-in for the phone itself: reads handset.txt from the program's folder
-// (shared/DESIGN.md "The phone stand-in") and keeps the radio power for the run.
+// (README.md, "handset.txt") and keeps the radio power for the run.
 using System;
 using System.Collections.Generic;
 using System.IO;
