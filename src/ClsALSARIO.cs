@@ -123,7 +123,7 @@ namespace ALSARIO
                 }
                 catch
                 {
-
+                    throw;
                 }
                 finally
                 {

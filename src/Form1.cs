@@ -613,6 +613,7 @@ namespace ALSARIO
                         if (l.Hosoku2 == null) { comm.Parameters.AddWithValue("@Hosoku2", System.DBNull.Value); }
                         else { comm.Parameters.AddWithValue("@Hosoku2", l.Hosoku2); }
                         comm.ExecuteNonQuery();
+                        comm.Dispose();
                     }
                 }
                 finally
@@ -621,12 +622,12 @@ namespace ALSARIO
                     conn.Dispose();
                 }
 
-                // The export window is fixed. TODT2 is one day after TODT, and both bounds are
-                // sent as "yyyy/MM/dd" strings. For example, TODT2 becomes 2013/01/01, so the
-                // upper bound has no time part.
+                // The export window runs from 2000/01/01 to now. TODT2 is one day after TODT, and
+                // both bounds are sent as "yyyy/MM/dd" strings, so the upper bound has no time
+                // part and takes in the whole of today.
                 DateTime fromdt = new DateTime(2000, 1, 1);
-                DateTime TODT = new DateTime(2012, 12, 31, 23, 59, 59);
-                DateTime TODT2 = new DateTime(2012, 12, 31, 23, 59, 59);
+                DateTime TODT = DateTime.Now;
+                DateTime TODT2 = TODT;
                 TODT2 = TODT2.AddDays(1);
 
                 //KML書出し先
@@ -635,6 +636,8 @@ namespace ALSARIO
                 // The relative file name is resolved by the platform, not against the program's
                 // own folder as DATABASE_FILENAME is.
                 XmlTextWriter xtw = new XmlTextWriter(output_kmlpath, new UTF8Encoding());
+                try
+                {
                 xtw.Formatting = Formatting.Indented;
                 xtw.Indentation = 4;
                 xtw.WriteStartDocument();
@@ -731,7 +734,7 @@ namespace ALSARIO
                         // coordinates.
                         cnt++;
                     }
-                    conn.Close();
+                    conn1.Close();
                 }
 
                 xtw.WriteElementString("coordinates", sb.ToString());
@@ -823,7 +826,11 @@ namespace ALSARIO
                 xtw.WriteEndElement();
 
                 xtw.WriteEndDocument();
+                }
+                finally
+                {
                 xtw.Close();
+                }
             }
         }
 

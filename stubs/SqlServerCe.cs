@@ -25,7 +25,7 @@ namespace System.Data.SqlServerCe
         public void Dispose() { conn.Dispose(); }
     }
 
-    public class SqlCeCommand
+    public class SqlCeCommand : IDisposable
     {
         SqliteCommand comm;
 
@@ -45,6 +45,8 @@ namespace System.Data.SqlServerCe
         public int ExecuteNonQuery() { return comm.ExecuteNonQuery(); }
 
         public SqlCeDataReader ExecuteReader() { return new SqlCeDataReader(comm.ExecuteReader()); }
+
+        public void Dispose() { comm.Dispose(); }
     }
 
     public class SqlCeParameterCollection

@@ -52,8 +52,12 @@ namespace ALSARIO.Tests
 
                 XDocument kml = XDocument.Load(Path.GetFullPath("ALSARIO.kml"));
                 XNamespace k = "http://earth.google.com/kml/2.1";
-                Assert.Equal("139.5,35.5,0 ", kml.Descendants(k + "LineString").Single().Element(k + "coordinates").Value);
-                Assert.Equal(new[] { "139.5,35.5,0" }, kml.Descendants(k + "Point").Select(p => p.Element(k + "coordinates").Value));
+                // The seeded row and the six located rows measured now, in the line and as points.
+                string[] points = kml.Descendants(k + "Point").Select(p => p.Element(k + "coordinates").Value).ToArray();
+                Assert.Equal(7, points.Length);
+                Assert.Equal("139.5,35.5,0", points[0]);
+                Assert.Contains("139.7671,35.6812,0", points);
+                Assert.Equal(string.Join(" ", points) + " ", kml.Descendants(k + "LineString").Single().Element(k + "coordinates").Value);
 
                 Call(f, "menuItem3_Click");
                 Assert.True(Wait(() => File.Exists(url) && File.ReadAllText(url).Length > 0, 5));
