@@ -31,7 +31,7 @@ namespace ALSARIO
         private string CONNECTION_DSN = "Data Source = ";
         private string CONNECTION_STRING = "LCID=1033; Password = YOUR_DB_PASSWORD; Encrypt = TRUE;";
 
-        ClsGPS cGgps = new ClsGPS();
+        ClsGPS cGps = new ClsGPS();
         ClsCell cCell = new ClsCell();
         ClsWifi cWifi = new ClsWifi();
 
@@ -84,7 +84,7 @@ namespace ALSARIO
             // arrives.
             gLat = 0; gLon = 0;
             lblGPS.Text = "GPS取得開始";
-            if (!cGgps.Opened) { cGgps.Open(); }
+            if (!cGps.Opened) { cGps.Open(); }
         }
 
         private void button2_Click(object sender, EventArgs e)
@@ -92,7 +92,7 @@ namespace ALSARIO
             lblGPS.Text += "GPS取得終了";
             //LOG書き出し
             cHWParm.log_write(true, ClsALSARIO.LOG_DO.START, lblGPS.Text.ToString().Replace('\n', '\t'), "GPS");
-            if (cGgps.Opened) { cGgps.Close(); }
+            if (cGps.Opened) { cGps.Close(); }
         }
 
         private void button3_Click(object sender, EventArgs e)
@@ -843,7 +843,7 @@ namespace ALSARIO
 
         private void menuItem2_Click(object sender, EventArgs e)
         {
-            if (cGgps.Opened) { cGgps.Close(); }
+            if (cGps.Opened) { cGps.Close(); }
             this.Close();
         }
 
@@ -866,10 +866,10 @@ namespace ALSARIO
             lblGPS.Text = "";
 
             // Set the device state changed event handler
-            cGgps.DeviceStateChanged += new DeviceStateChangedEventHandler(cGgps_DeviceStateChanged);
+            cGps.DeviceStateChanged += new DeviceStateChangedEventHandler(cGps_DeviceStateChanged);
 
             // Set the location changed event handler
-            cGgps.LocationChanged += new LocationChangedEventHandler(cGgps_LocationChanged);
+            cGps.LocationChanged += new LocationChangedEventHandler(cGps_LocationChanged);
 
             bool on3g = cCell.cellPowerInfo();
             // lv3Gx and onWifiAP are read but not shown.
@@ -885,7 +885,7 @@ namespace ALSARIO
 
         }
 
-        private void cGgps_LocationChanged(object sender, LocationChangedEventArgs args)
+        private void cGps_LocationChanged(object sender, LocationChangedEventArgs args)
         {
             // Update the position data and refresh the screen
             position = args.Position;
@@ -894,7 +894,7 @@ namespace ALSARIO
             this.Invoke(updateDataHandler);
         }
 
-        private void cGgps_DeviceStateChanged(object sender, DeviceStateChangedEventArgs args)
+        private void cGps_DeviceStateChanged(object sender, DeviceStateChangedEventArgs args)
         {
             // Update the device state and refresh the screen
             device = args.DeviceState;
@@ -905,7 +905,7 @@ namespace ALSARIO
         {
             // The stored position is shown only while the GPS is open, so events arriving after
             // Close leave the label unchanged.
-            if (cGgps.Opened)
+            if (cGps.Opened)
             {
                 string status = "";
                 if (device != null)
@@ -987,7 +987,7 @@ namespace ALSARIO
         }
         private void Form1_Closed(object sender, EventArgs e)
         {
-            if (cGgps.Opened) { cGgps.Close(); }
+            if (cGps.Opened) { cGps.Close(); }
         }
 
         private void menuItem3_Click(object sender, EventArgs e)
