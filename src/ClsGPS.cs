@@ -61,7 +61,7 @@ namespace ALSARIO
         public bool SatellitesInSolutionValid, SatellitesInViewValid, SatelliteCountValid;
         public double Latitude, Longitude;
         public DateTime Time;
-        public float flHeading, Speed, SeaLevelAltitude;
+        public float Heading, Speed, SeaLevelAltitude;
         public int SatelliteCount;
         int[] satellites = new int[0];
 
@@ -72,7 +72,7 @@ namespace ALSARIO
             Latitude = f.Latitude;
             Longitude = f.Longitude;
             Time = f.Time;
-            flHeading = f.Heading;
+            Heading = f.Heading;
             Speed = f.Speed;
             SeaLevelAltitude = f.Altitude;
             SatelliteCount = f.Satellites;

@@ -971,7 +971,7 @@ namespace ALSARIO
                 // or longitude is not.
                 if (position.HeadingValid)
                 {
-                    status += "向き" + position.flHeading + "\n";
+                    status += "向き" + position.Heading + "\n";
                 }
                 if (position.SpeedValid)
                 {
