@@ -91,7 +91,7 @@ namespace ALSARIO
         {
             lblGPS.Text += "GPS取得終了";
             //LOG書き出し
-            cHWParm.log_write(true, ClsALSARIO.LOG_DO.START, lblGPS.Text.ToString().Replace('\n', '\t'), "GPS");
+            cHWParm.log_write(true, ClsALSARIO.LOG_DO.START, lblGPS.Text.Replace('\n', '\t'), "GPS");
             if (cGps.Opened) { cGps.Close(); }
         }
 
@@ -115,13 +115,13 @@ namespace ALSARIO
                 txt_3G.Text += " MNC:"; txt_3G.Text += cInfo.MobileNetworkCode;
                 txt_3G.Text += " LAC:"; txt_3G.Text += cInfo.LocationAreaCode;
                 txt_3G.Text += " ID:"; txt_3G.Text += cInfo.CellID;
-                txt_3G.Text += " LEVEL:"; txt_3G.Text += (int)cInfo.RxLevel;
-                txt_3G.Text += " FULLLEVEL:"; txt_3G.Text += (int)cInfo.RxLevelFull;
+                txt_3G.Text += " LEVEL:"; txt_3G.Text += cInfo.RxLevel;
+                txt_3G.Text += " FULLLEVEL:"; txt_3G.Text += cInfo.RxLevelFull;
                 txt_3G.Text += Environment.NewLine;
             }
             if (!on3g) { cCell.cellPowerOff(); Thread.Sleep(3000); }
 
-            cHWParm.log_write(true, ClsALSARIO.LOG_DO.START, txt_3G.Text.ToString().Replace('\n', '\t'), "3G");
+            cHWParm.log_write(true, ClsALSARIO.LOG_DO.START, txt_3G.Text.Replace('\n', '\t'), "3G");
             
             // Wi-Fi is enabled when the saved power state still equals the current one. The radio
             // is disabled again below only if it was off at the start.
@@ -157,7 +157,7 @@ namespace ALSARIO
             }
             if (!onWifi) { cWifi.SetWifiDisable(); }
 
-            cHWParm.log_write(true, ClsALSARIO.LOG_DO.START, txt_Wifi.Text.ToString().Replace('\n', '\t'), "WiFi");
+            cHWParm.log_write(true, ClsALSARIO.LOG_DO.START, txt_Wifi.Text.Replace('\n', '\t'), "WiFi");
         }
 
         /// ■３Gの位置情報取得処理
@@ -305,7 +305,7 @@ namespace ALSARIO
             label6.Text = "３Gの電源を元に戻す";
             if (!on3g) { label6.Text = "３Gの電源をOFF"; cCell.cellPowerOff(); Thread.Sleep(3000); }
 
-            cHWParm.log_write(true, ClsALSARIO.LOG_DO.START, txt_3G.Text.ToString().Replace('\n', '\t'), "3G");
+            cHWParm.log_write(true, ClsALSARIO.LOG_DO.START, txt_3G.Text.Replace('\n', '\t'), "3G");
 
             label6.Text = "Wifiの稼動チェック";
             Application.DoEvents();
@@ -519,7 +519,7 @@ namespace ALSARIO
             label6.Text = "すべての情報でGoogleの位置情報取得終了";
             Application.DoEvents();
 
-            cHWParm.log_write(true, ClsALSARIO.LOG_DO.START, txt_Wifi.Text.ToString().Replace('\n', '\t'), "WiFi");
+            cHWParm.log_write(true, ClsALSARIO.LOG_DO.START, txt_Wifi.Text.Replace('\n', '\t'), "WiFi");
 
             // Nothing is saved and no KML is written unless the database file already exists next
             // to the program.
@@ -1001,28 +1001,28 @@ namespace ALSARIO
             {
                 // In the configured URL, <LAT> and <LON> become decimal degrees, and <LAT60> and
                 // <LON60> become the Per2dominsec form.
-                string url = cHWParm.url_Value.ToString().Replace("<LAT>", gLat.ToString()).Replace("<LON>", gLon.ToString());
+                string url = cHWParm.url_Value.Replace("<LAT>", gLat.ToString()).Replace("<LON>", gLon.ToString());
                 url = url.Replace("<LAT60>", cGis2.Per2dominsec(gLat)).Replace("<LON60>", cGis2.Per2dominsec(gLon));
                 
                 System.Diagnostics.Process.Start(cHWParm.brows_Value, url);
             }
             else if (sLat != 0 && sLon != 0)
             {
-                string url = cHWParm.url_Value.ToString().Replace("<LAT>", sLat.ToString()).Replace("<LON>", sLon.ToString());
+                string url = cHWParm.url_Value.Replace("<LAT>", sLat.ToString()).Replace("<LON>", sLon.ToString());
                 url = url.Replace("<LAT60>", cGis2.Per2dominsec(sLat)).Replace("<LON60>", cGis2.Per2dominsec(sLon));
 
                 System.Diagnostics.Process.Start(cHWParm.brows_Value, url);
             }
             else if (tLat != 0 && tLon != 0)
             {
-                string url = cHWParm.url_Value.ToString().Replace("<LAT>", tLat.ToString()).Replace("<LON>", tLon.ToString());
+                string url = cHWParm.url_Value.Replace("<LAT>", tLat.ToString()).Replace("<LON>", tLon.ToString());
                 url = url.Replace("<LAT60>", cGis2.Per2dominsec(tLat)).Replace("<LON60>", cGis2.Per2dominsec(tLon));
 
                 System.Diagnostics.Process.Start(cHWParm.brows_Value, url);
             }
             else if (wLat != 0 && wLon != 0)
             {
-                string url = cHWParm.url_Value.ToString().Replace("<LAT>", wLat.ToString()).Replace("<LON>",wLon.ToString());
+                string url = cHWParm.url_Value.Replace("<LAT>", wLat.ToString()).Replace("<LON>",wLon.ToString());
 
                 url = url.Replace("<LAT60>", cGis2.Per2dominsec(wLat)).Replace("<LON60>", cGis2.Per2dominsec(wLon));
 
