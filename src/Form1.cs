@@ -54,8 +54,8 @@ namespace ALSARIO
         public static string GetCurrentDirectory()
         {
             // This takes the folder from the path of the manifest module.
-            string currentdirectory = Assembly.GetExecutingAssembly().ManifestModule.FullyQualifiedName;
-            System.IO.FileInfo fi = new System.IO.FileInfo(currentdirectory);
+            string pathNameFile = Assembly.GetExecutingAssembly().ManifestModule.FullyQualifiedName;
+            System.IO.FileInfo fi = new System.IO.FileInfo(pathNameFile);
             return fi.DirectoryName;
         }
 
