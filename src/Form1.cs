@@ -627,8 +627,7 @@ namespace ALSARIO
                 // part and takes in the whole of today.
                 DateTime fromdt = new DateTime(2000, 1, 1);
                 DateTime TODT = DateTime.Now;
-                DateTime TODT2 = TODT;
-                TODT2 = TODT2.AddDays(1);
+                DateTime TODT2 = TODT.AddDays(1);
 
                 //KML書出し先
                 string output_kmlpath = "ALSARIO.kml";
